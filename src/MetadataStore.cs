@@ -5,8 +5,6 @@ using System.Reflection;
 using System.IO;
 using System.Windows;
 using Microsoft.Windows.Design.Metadata;
-using Microsoft.Windows.Design.PropertyEditing;
-using Microsoft.Windows.Design.Interaction;
 using System.Windows.Resources;
 using System.Windows.Media;
 using Infragistics.Windows.Design;
