@@ -12,12 +12,14 @@ namespace Infragistics.Documents.RichTextDocumentDesign
     {
         /// <summary>
         /// Posts the report as form fields and waits for the answer. Nothing is sent when the
-        /// address is not set, and an address that cannot be reached is ignored.
+        /// address is not set or is no http or https address, and an address that cannot be
+        /// reached is ignored.
         /// </summary>
         internal static void SendWebRequest(RequestData data)
         {
             string address = Environment.GetEnvironmentVariable("DESIGN_TELEMETRY_URL");
-            if (string.IsNullOrEmpty(address))
+            Uri uri;
+            if (string.IsNullOrEmpty(address) || !Uri.TryCreate(address, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
                 return;
 
             NameValueCollection fields = new NameValueCollection();
@@ -27,7 +29,7 @@ namespace Infragistics.Documents.RichTextDocumentDesign
             try
             {
                 using (WebClient client = new WebClient())
-                    client.UploadValues(address, "POST", fields);
+                    client.UploadValues(uri, "POST", fields);
             }
             catch (WebException)
             {

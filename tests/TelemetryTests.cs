@@ -74,6 +74,19 @@ namespace RichTextDocumentModel.Design.Tests
         public void AnAddressThatCannotBeReachedStillGivesTheTable()
         {
             Assert.NotNull(Host.ReadTable());
+
+            // Without http:// the address is no web address: the report goes nowhere, and not into a file of that name.
+            string address = "127.0.0.1:" + _port;
+            Environment.SetEnvironmentVariable("DESIGN_TELEMETRY_URL", address);
+            try
+            {
+                Assert.NotNull(Host.ReadTable());
+                Assert.False(File.Exists(address));
+            }
+            finally
+            {
+                File.Delete(address);
+            }
         }
     }
 }
